@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FileData
+{
+	public static int choosePlaneIndex;
+}
