@@ -16,6 +16,7 @@ public class ScriptTests
 		Screen.SetResolution(800, 480, false);
 		Application.platform = RuntimePlatform.WindowsPlayer;
 		Input.touches = new Touch[0];
+		// Two released frames leave no button Down or Up from an earlier test.
 		Input.SetMouse(Vector2.zero, false);
 		Input.SetMouse(Vector2.zero, false);
 	}
