@@ -23,7 +23,7 @@ namespace SwiftSDK
 		// Whether position falls on obj's GUITexture on screen.
 		public bool inArea(Vector3 position, GameObject obj)
 		{
-			return ((GUITexture)obj.GetComponent(typeof(GUITexture))).HitTest(position);
+			return obj.transform.guiTexture.HitTest(position);
 		}
 	}
 }
